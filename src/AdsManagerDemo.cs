@@ -31,19 +31,19 @@ public class AdsManagerDemo : MonoBehaviour
                 AdsManager.Instance.ShowAd(AdsManager.AdTypeToShow.UNITY_VIDEO);
                 break;
             case "UNITYREWARDED":
-                AdsManager.Instance.ShowUnityRewarded(HandelCashSuccess);
+                AdsManager.Instance.ShowUnityRewarded(HandleCashSuccess);
                 break;
             case "APPLOVININTERSTITIAL":
                 AdsManager.Instance.ShowAd(AdsManager.AdTypeToShow.APP_LOVIN_INST);
                 break;
             case "APPLOVINREWARDED":
-                AdsManager.Instance.ShowAppLovinRewarded(HandelCashSuccess);
+                AdsManager.Instance.ShowAppLovinRewarded(HandleCashSuccess);
                 break;
             case "VUNGLEINTERSTITIAL":
                 AdsManager.Instance.ShowAd(AdsManager.AdTypeToShow.VUNGLE_INST);
                 break;
             case "VUNGLEREWARDED":
-                AdsManager.Instance.ShowVungleRewarded(HandelCashSuccess);
+                AdsManager.Instance.ShowVungleRewarded(HandleCashSuccess);
                 break;
             case "STARTAPP":
                 AdsManager.Instance.ShowAd(AdsManager.AdTypeToShow.START_APP_INST);
@@ -66,7 +66,7 @@ public class AdsManagerDemo : MonoBehaviour
     /// Callback for the rewarded cases. The ErrorAlert prefab's first child's first child must hold
     /// a Text, otherwise the text assignment throws.
     /// </summary>
-    private void HandelCashSuccess()
+    private void HandleCashSuccess()
     {
 
         GameObject scoreBoard = Instantiate(AdsManager.Instance.ErrorAlert);
