@@ -69,8 +69,8 @@ public class AdsManagerDemo : MonoBehaviour
     private void HandleCashSuccess()
     {
 
-        GameObject scoreBoard = Instantiate(AdsManager.Instance.ErrorAlert);
-        scoreBoard.transform.GetChild(0).GetChild(0).GetComponent<Text>().text = "Congratulations!\nYou earned Cash";
+        GameObject alert = Instantiate(AdsManager.Instance.ErrorAlert);
+        alert.transform.GetChild(0).GetChild(0).GetComponent<Text>().text = "Congratulations!\nYou earned Cash";
 
     }
     // Update is called once per frame
